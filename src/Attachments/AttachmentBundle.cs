@@ -1,5 +1,6 @@
 using System.Collections;
 using Serialization;
+using System.Xml;
 
 namespace Attachments
 {
@@ -11,5 +12,19 @@ namespace Attachments
         /// This defaults to false, so a bundle counts as uncompressed unless it is flagged.
         /// </summary>
         public bool IsCompressed;
+
+        public override string GetKey()
+        {
+            return FileName;
+        }
+
+        public override XmlNode ToXmlNode(XmlDocument document)
+        {
+            XmlElement element = CreateItemElement(document);
+            AppendList(element, "Files", Files);
+            SetAttribute(element, "FileName", FileName);
+            SetAttribute(element, "IsCompressed", IsCompressed);
+            return element;
+        }
     }
 }

@@ -1,4 +1,5 @@
 using Serialization;
+using System.Xml;
 namespace Comments
 {
     public class Comment : XmlSerializableItem
@@ -7,5 +8,17 @@ namespace Comments
         /// Text is null until set, and no length limit is applied here.
         /// </summary>
         public string Text;
+
+        public override string GetKey()
+        {
+            return Label;
+        }
+
+        public override XmlNode ToXmlNode(XmlDocument document)
+        {
+            XmlElement element = CreateItemElement(document);
+            SetAttribute(element, "Text", Text);
+            return element;
+        }
     }
 }

@@ -1,4 +1,5 @@
 using Serialization;
+using System.Xml;
 
 namespace Connections
 {
@@ -14,5 +15,22 @@ namespace Connections
         public string Password;
         public string DatabaseName;
         private bool isOpen;
+
+        public override string GetKey()
+        {
+            return Label;
+        }
+
+        public override XmlNode ToXmlNode(XmlDocument document)
+        {
+            XmlElement element = CreateItemElement(document);
+            SetAttribute(element, "Port", Port);
+            SetAttribute(element, "Timeout", Timeout);
+            SetAttribute(element, "Host", Host);
+            SetAttribute(element, "UserName", UserName);
+            SetAttribute(element, "Password", Password);
+            SetAttribute(element, "DatabaseName", DatabaseName);
+            return element;
+        }
     }
 }

@@ -1,4 +1,5 @@
 using Serialization;
+using System.Xml;
 
 namespace Containers
 {
@@ -8,5 +9,17 @@ namespace Containers
         /// Holds a single FieldOptions and stays null until it is assigned.
         /// </summary>
         public Options.FieldOptions Options;
+
+        public override string GetKey()
+        {
+            return Label;
+        }
+
+        public override XmlNode ToXmlNode(XmlDocument document)
+        {
+            XmlElement element = CreateItemElement(document);
+            AppendItem(element, Options);
+            return element;
+        }
     }
 }

@@ -1,4 +1,5 @@
 using Serialization;
+using System.Xml;
 
 namespace Descriptions
 {
@@ -8,5 +9,17 @@ namespace Descriptions
         /// Body is null until set, and no length limit is applied here.
         /// </summary>
         public string Body;
+
+        public override string GetKey()
+        {
+            return Label;
+        }
+
+        public override XmlNode ToXmlNode(XmlDocument document)
+        {
+            XmlElement element = CreateItemElement(document);
+            SetAttribute(element, "Body", Body);
+            return element;
+        }
     }
 }

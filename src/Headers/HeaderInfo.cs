@@ -1,5 +1,6 @@
 using System.Collections;
 using Serialization;
+using System.Xml;
 
 
 namespace Headers
@@ -11,5 +12,18 @@ namespace Headers
     {
         public int Version;
         public ArrayList Items;
+
+        public override string GetKey()
+        {
+            return Label;
+        }
+
+        public override XmlNode ToXmlNode(XmlDocument document)
+        {
+            XmlElement element = CreateItemElement(document);
+            SetAttribute(element, "Version", Version);
+            AppendList(element, "Items", Items);
+            return element;
+        }
     }
 }

@@ -1,4 +1,5 @@
 using Serialization;
+using System.Xml;
 namespace Items
 {
     public class ProductItem : XmlSerializableItem
@@ -7,5 +8,17 @@ namespace Items
         /// Code is null until set and is not checked for uniqueness here.
         /// </summary>
         public string Code;
+
+        public override string GetKey()
+        {
+            return Code;
+        }
+
+        public override XmlNode ToXmlNode(XmlDocument document)
+        {
+            XmlElement element = CreateItemElement(document);
+            SetAttribute(element, "Code", Code);
+            return element;
+        }
     }
 }

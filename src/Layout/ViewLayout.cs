@@ -1,5 +1,6 @@
 using Serialization;
 using System.Collections;
+using System.Xml;
 
 namespace Layout
 {
@@ -15,5 +16,23 @@ namespace Layout
         public int Top;
         public int Height;
         public Schema.TableDefinition Table;
+
+        public override string GetKey()
+        {
+            return Label;
+        }
+
+        public override XmlNode ToXmlNode(XmlDocument document)
+        {
+            XmlElement element = CreateItemElement(document);
+            SetAttribute(element, "Width", Width);
+            AppendList(element, "Rows", Rows);
+            AppendList(element, "Cells", Cells);
+            SetAttribute(element, "Left", Left);
+            SetAttribute(element, "Top", Top);
+            SetAttribute(element, "Height", Height);
+            AppendItem(element, Table);
+            return element;
+        }
     }
 }

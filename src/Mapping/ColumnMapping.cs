@@ -1,4 +1,5 @@
 using Serialization;
+using System.Xml;
 namespace Mapping
 {
     public class ColumnMapping : XmlSerializableItem
@@ -8,5 +9,18 @@ namespace Mapping
         /// </summary>
         public int Ordinal;
         public string Alias;
+
+        public override string GetKey()
+        {
+            return Alias;
+        }
+
+        public override XmlNode ToXmlNode(XmlDocument document)
+        {
+            XmlElement element = CreateItemElement(document);
+            SetAttribute(element, "Ordinal", Ordinal);
+            SetAttribute(element, "Alias", Alias);
+            return element;
+        }
     }
 }

@@ -1,4 +1,5 @@
 using Serialization;
+using System.Xml;
 
 namespace Messages
 {
@@ -8,5 +9,17 @@ namespace Messages
     public class Notification : XmlSerializableItem
     {
         public string Text;
+
+        public override string GetKey()
+        {
+            return Label;
+        }
+
+        public override XmlNode ToXmlNode(XmlDocument document)
+        {
+            XmlElement element = CreateItemElement(document);
+            SetAttribute(element, "Text", Text);
+            return element;
+        }
     }
 }

@@ -1,4 +1,5 @@
 using Serialization;
+using System.Xml;
 namespace Prompts
 {
     /// <summary>
@@ -7,5 +8,17 @@ namespace Prompts
     public class PromptItem : XmlSerializableItem
     {
         public string Message;
+
+        public override string GetKey()
+        {
+            return Label;
+        }
+
+        public override XmlNode ToXmlNode(XmlDocument document)
+        {
+            XmlElement element = CreateItemElement(document);
+            SetAttribute(element, "Message", Message);
+            return element;
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections;
 using Serialization;
 using Headers;
+using System.Xml;
 
 namespace Schema
 {
@@ -23,5 +24,26 @@ namespace Schema
         public ArrayList Notes;
         private string originalName;
         private string schemaName;
+
+        public override string GetKey()
+        {
+            return Label;
+        }
+
+        public override XmlNode ToXmlNode(XmlDocument document)
+        {
+            XmlElement element = CreateItemElement(document);
+            AppendList(element, "Columns", Columns);
+            AppendList(element, "Indexes", Indexes);
+            AppendList(element, "ForeignKeys", ForeignKeys);
+            AppendList(element, "Constraints", Constraints);
+            AppendList(element, "Triggers", Triggers);
+            AppendList(element, "Views", Views);
+            AppendList(element, "Sequences", Sequences);
+            AppendList(element, "Partitions", Partitions);
+            AppendItem(element, Header);
+            AppendList(element, "Notes", Notes);
+            return element;
+        }
     }
 }

@@ -1,3 +1,7 @@
+using System.Collections;
+using System.Globalization;
+using System.Xml;
+
 namespace Serialization
 {
     public abstract class XmlSerializableItem
@@ -14,5 +18,58 @@ namespace Serialization
         /// Create the node from the given document so it can be appended to that document's tree.
         /// </summary>
         public abstract System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document);
+
+        /// <summary>
+        /// Creates the element named after the item's class, with its Label unless that is null.
+        /// </summary>
+        protected XmlElement CreateItemElement(XmlDocument document)
+        {
+            XmlElement element = document.CreateElement(GetType().Name);
+            SetAttribute(element, "Label", Label);
+            return element;
+        }
+
+        protected static void SetAttribute(XmlElement element, string name, object value)
+        {
+            if (value != null)
+            {
+                element.SetAttribute(name, System.Convert.ToString(value, CultureInfo.InvariantCulture));
+            }
+        }
+
+        protected static void AppendItem(XmlElement element, XmlSerializableItem item)
+        {
+            if (item != null)
+            {
+                element.AppendChild(item.ToXmlNode(element.OwnerDocument));
+            }
+        }
+
+        /// <summary>
+        /// Appends an element named after the list: an item entry gives its own node, any other
+        /// entry an Item element holding its text.
+        /// </summary>
+        protected static void AppendList(XmlElement element, string name, IEnumerable list)
+        {
+            if (list == null)
+            {
+                return;
+            }
+            XmlElement listElement = element.OwnerDocument.CreateElement(name);
+            foreach (object entry in list)
+            {
+                if (entry is XmlSerializableItem item)
+                {
+                    AppendItem(listElement, item);
+                }
+                else
+                {
+                    XmlElement text = element.OwnerDocument.CreateElement("Item");
+                    text.InnerText = System.Convert.ToString(entry, CultureInfo.InvariantCulture);
+                    listElement.AppendChild(text);
+                }
+            }
+            element.AppendChild(listElement);
+        }
     }
 }

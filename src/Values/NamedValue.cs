@@ -1,4 +1,5 @@
 using Serialization;
+using System.Xml;
 namespace Values
 {
     public class NamedValue : XmlSerializableItem
@@ -8,5 +9,18 @@ namespace Values
         /// </summary>
         public string ValueText;
         public string Name;
+
+        public override string GetKey()
+        {
+            return Name;
+        }
+
+        public override XmlNode ToXmlNode(XmlDocument document)
+        {
+            XmlElement element = CreateItemElement(document);
+            SetAttribute(element, "ValueText", ValueText);
+            SetAttribute(element, "Name", Name);
+            return element;
+        }
     }
 }
