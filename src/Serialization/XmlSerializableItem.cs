@@ -19,9 +19,6 @@ namespace Serialization
         /// </summary>
         public abstract System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document);
 
-        /// <summary>
-        /// Creates the element named after the item's class, with its Label unless that is null.
-        /// </summary>
         protected XmlElement CreateItemElement(XmlDocument document)
         {
             XmlElement element = document.CreateElement(GetType().Name);
@@ -46,8 +43,7 @@ namespace Serialization
         }
 
         /// <summary>
-        /// Appends an element named after the list: an item entry gives its own node, any other
-        /// entry an Item element holding its text.
+        /// An item entry gives its own node, any other entry an Item element holding its text.
         /// </summary>
         protected static void AppendList(XmlElement element, string name, IEnumerable list)
         {
