@@ -17,7 +17,7 @@ namespace Serialization
         /// <summary>
         /// Create the node from the given document so it can be appended to that document's tree.
         /// </summary>
-        public abstract System.Xml.XmlNode ToXmlNode(System.Xml.XmlDocument document);
+        public abstract XmlNode ToXmlNode(XmlDocument document);
 
         protected XmlElement CreateItemElement(XmlDocument document)
         {
