@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace NativeInterop
 {
-    internal static class NativeLoader // Native
+    internal static class NativeLoader
     {
         [DllImport("DeCryptDll", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "Initialize")]
         private static extern void Initialize32();
